@@ -37,8 +37,7 @@ public class CountDown : MonoBehaviour
     {
         timeRemaining--;
         texto.text = timeRemaining.ToString();
-        // With duration 5 the text reads 4 down to -1, and the screens switch on the sixth tick.
-        if (timeRemaining < 0)
+        if (timeRemaining <= 0)
         {
             isCountingDown = false;
             canvasInicio.SetActive(false);
